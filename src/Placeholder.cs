@@ -1,0 +1,9 @@
+namespace OwnerDrawListView2
+{
+    /// <summary>
+    /// Has no members, so instances carry no state or behavior.
+    /// </summary>
+    public class Placeholder
+    {
+    }
+}
