@@ -8,7 +8,7 @@ namespace OwnerDrawListView2
     /// The designer removes the OwnerDraw property from design-time property lists, so the forms
     /// designer cannot show it or serialize a false value.
     /// </summary>
-    [Designer(typeof(OwnerDrawListView3.DialogButtonDesigner))]
+    [Designer(typeof(OwnerDrawListView3.ListViewDesigner))]
     public class OwnerDrawListView3 : ListView
     {
         public OwnerDrawListView3() : base()
@@ -18,7 +18,7 @@ namespace OwnerDrawListView2
             OwnerDraw = true;
         }
 
-        internal class DialogButtonDesigner : System.Windows.Forms.Design.ControlDesigner
+        internal class ListViewDesigner : System.Windows.Forms.Design.ControlDesigner
         {
             protected override void PostFilterProperties(System.Collections.IDictionary properties)
             {
