@@ -11,7 +11,7 @@ namespace OwnerDrawListView2
     [Designer(typeof(OwnerDrawListView3.ListViewDesigner))]
     public class OwnerDrawListView3 : ListView
     {
-        public OwnerDrawListView3() : base()
+        public OwnerDrawListView3()
         {
             this.DoubleBuffered = true;
             // Items are always custom drawn; the constructor sets this after buffering is enabled.
